@@ -19,7 +19,7 @@ public class GameSC : MonoBehaviour
 
     void OnMouseUp()
     {
-        GetComponent<SpriteRenderer>().color = new Color(1, 1, 1, 1); ;
+        GetComponent<SpriteRenderer>().color = new Color(1, 1, 1, 1);
     }
 
     /// <summary>

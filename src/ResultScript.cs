@@ -14,7 +14,7 @@ public class ResultScript : MonoBehaviour
 
     void OnMouseUp()
     {
-        GetComponent<SpriteRenderer>().color = new Color(1, 1, 1, 1); ;
+        GetComponent<SpriteRenderer>().color = new Color(1, 1, 1, 1);
     }
 
     void OnMouseUpAsButton()

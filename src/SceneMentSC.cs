@@ -34,7 +34,7 @@ public class SceneMentSC : MonoBehaviour
 
     void OnMouseUp()
     {
-        GetComponent<SpriteRenderer>().color = new Color(1, 1, 1, 1); ;
+        GetComponent<SpriteRenderer>().color = new Color(1, 1, 1, 1);
     }
     void OnMouseUpAsButton()
     {
